@@ -7,6 +7,46 @@ namespace WebSrvAPITest.localhost {
     using System.Web.Services;
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_PubWebService", Namespace="http://www.UFIDA.org")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UFSoftUBFBusinessDataTransObjectBase))]
+    public partial class PubWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback DoOperationCompleted;
+        
+        public PubWebService() {
+            this.Url = global::WebSrvAPITest.Properties.Settings.Default.WebSrvAPITest_localhost_PubWebService;
+        }
+        
+        public event DoCompletedEventHandler DoCompleted;
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.UFIDA.org/PubWebService/Do", RequestNamespace="http://www.UFIDA.org", ResponseNamespace="http://www.UFIDA.org", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Do([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] object context, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="UFSoft.UBF.Exceptions")] out MessageBase[] outMessages) {
+            object[] results = this.Invoke("Do", new object[] {
+                        context});
+            outMessages = ((MessageBase[])(results[1]));
+            return ((string)(results[0]));
+        }
+        
+        public void DoAsync(object context) {
+            if ((this.DoOperationCompleted == null)) {
+                this.DoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDoOperationCompleted);
+            }
+            this.InvokeAsync("Do", new object[] {
+                        context}, this.DoOperationCompleted, null);
+        }
+        
+        private void OnDoOperationCompleted(object arg) {
+            if ((this.DoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DoCompleted(this, new DoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+    
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1007,6 +1047,43 @@ namespace WebSrvAPITest.localhost {
             }
             set {
                 this.m_pubDescSeg9Field = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="UFSoft.UBF.Business.DataTransObjectBase", Namespace="http://www.UFIDA.org/EntityData")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UFIDAU9BaseFlexFieldDescFlexFieldDescFlexSegmentsData))]
+    public partial class UFSoftUBFBusinessDataTransObjectBase {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="UFSoft.UBF.Util.Data")]
+    public partial class MultiLangDataDict {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="UFSoft.UBF.Exceptions")]
+    public partial class MessageBase {
+        
+        private string localMessageField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string localMessage {
+            get {
+                return this.localMessageField;
+            }
+            set {
+                this.localMessageField = value;
             }
         }
     }
